@@ -74,7 +74,7 @@ namespace Tests
         public void F2_MainPrintsAreasOfSixShapes()
         {
             double[] flaechen = Run(typeof(F2.Dimension)).Select(double.Parse).ToArray();
-            Assert.Equal(new[] { 6, 4, 64, Math.PI, 2 * Math.PI, 7 * Math.PI }, flaechen, (a, b) => Math.Abs(a - b) < 1e-9);
+            Assert.Equal(new[] { 6, 4, 64, Math.PI, 4 * Math.PI, 8 * Math.PI }, flaechen, (a, b) => Math.Abs(a - b) < 1e-9);
         }
 
         [Fact]

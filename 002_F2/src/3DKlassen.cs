@@ -23,9 +23,9 @@ namespace F2
         }
 
         /// <summary>
-        /// Exactly twice whatever Kreis computes for the same radius.
+        /// The surface: four times whatever Kreis computes for the same radius.
         /// </summary>
-        public override double FlaecheBerechnen() => 2 * base.FlaecheBerechnen();
+        public override double FlaecheBerechnen() => 4 * base.FlaecheBerechnen();
     }
 
     class Zylinder : Kreis
@@ -37,8 +37,8 @@ namespace F2
 
         public override double FlaecheBerechnen()
         {
-            // Adds 2 * r * h * π to the Kreis result; Zylinder(1, 3) adds 6π ≈ 18.85.
-            return base.FlaecheBerechnen() + (2 * X) * Y * Math.PI;
+            // Adds 2 * r * h * π to the two end discs; Zylinder(1, 3) adds 6π ≈ 18.85.
+            return 2 * base.FlaecheBerechnen() + (2 * X) * Y * Math.PI;
         }
     }
 }

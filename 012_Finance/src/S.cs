@@ -103,7 +103,7 @@ namespace Finance
 			// Returns a new object; this instance is left unchanged.
 			XmlSerializer xsAuftrag=new XmlSerializer(typeof(Auftrag));
 			// FileMode.Open throws if the file does not exist.
-			FileStream fs=new FileStream(fileName,FileMode.Open);
+			using FileStream fs=new FileStream(fileName,FileMode.Open);
 			Auftrag	objAuftrag=(Auftrag)xsAuftrag.Deserialize(fs);
 			fs.Close();
 			return objAuftrag;

@@ -41,13 +41,13 @@ namespace Warehouse
         public WarehouseAdministration ImportFromXML(string fileName)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(WarehouseAdministration));
-            FileStream fs = new FileStream(fileName, FileMode.Open);
+            using FileStream fs = new FileStream(fileName, FileMode.Open);
             XmlReaderSettings settings = new XmlReaderSettings();
             // A file containing a DTD makes Deserialize throw, and the null resolver stops
             // external resources from being fetched.
             settings.DtdProcessing = DtdProcessing.Prohibit;
             settings.XmlResolver = null;
-            XmlReader reader = XmlReader.Create(fs, settings);
+            using XmlReader reader = XmlReader.Create(fs, settings);
             WarehouseAdministration war = (WarehouseAdministration)serializer.Deserialize(reader);
             reader.Close();
             fs.Close();
