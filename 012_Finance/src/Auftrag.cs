@@ -161,7 +161,7 @@ namespace Finance
                 public decimal StueckGesamtPreis 
                 {
 			get{
-				return (StueckPreis * (decimal)Anzahl);
+				return StueckPreis * Anzahl;
 			}
 			set {}
 		}
